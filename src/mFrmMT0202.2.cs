@@ -545,10 +545,7 @@ namespace MT0202 {
                     bool Flag_Renamed;
                     long lngCustomerCode;
                     object rstrVALData;
-                    // Only the first 12 characters are taken here, while the From side takes 13. A
-                    // 13-character code therefore looks up a shorter key than the one shown in the
-                    // field.
-                    rstrVALData = Microsoft.VisualBasic.Strings.Mid(this.txt12顧客To.Text, 1, 12);
+                    rstrVALData = Microsoft.VisualBasic.Strings.Mid(this.txt12顧客To.Text, 1, 13);
                     lngCustomerCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(rstrVALData);
                     ModMT0202_Main.gobjKmf.mudtKMF = new clsKMF.mclsKMF.Data[1];
                     ModMT0202_Main.gobjKmf.mudtKMF[0].mintKAISYA = ModMT0202_Main.gintIni会社;

@@ -384,6 +384,7 @@ namespace MT0202
 			if (intFlag_Count > 9)
 			{
 				//10番目
+				intKey = ModMT0202_Main.gudtKey項目[10];
 				{
 					var withBlock = cboS10;
 					withBlock.Visible = true;
@@ -398,11 +399,13 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 10);
 			}
 
 			if (intFlag_Count > 8)
 			{
 				//9番目
+				intKey = ModMT0202_Main.gudtKey項目[9];
 				{
 					var withBlock = cboS9;
 					withBlock.Visible = true;
@@ -417,11 +420,13 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 9);
 			}
 
 			if (intFlag_Count > 7)
 			{
 				//8番目
+				intKey = ModMT0202_Main.gudtKey項目[8];
 				{
 					var withBlock = cboS8;
 					withBlock.Visible = true;
@@ -436,11 +441,13 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 8);
 			}
 
 			if (intFlag_Count > 6)
 			{
 				//7番目
+				intKey = ModMT0202_Main.gudtKey項目[7];
 				{
 					var withBlock = cboS7;
 					withBlock.Visible = true;
@@ -455,11 +462,13 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 7);
 			}
 
 			if (intFlag_Count > 5)
 			{
 				//6番目
+				intKey = ModMT0202_Main.gudtKey項目[6];
 				{
 					var withBlock = cboS6;
 					withBlock.Visible = true;
@@ -474,6 +483,7 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 6);
 			}
 
 			if (intFlag_Count > 4)
@@ -494,6 +504,7 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 5);
 			}
 
 			if (intFlag_Count > 3)
@@ -514,6 +525,7 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
+				subSetSource(intKey, 4);
 			}
 
 			if (intFlag_Count > 2)
@@ -534,7 +546,6 @@ namespace MT0202
 					withBlock.Left = checked(ModMT0202_Main.gudt項目Data[intKey].mintPosX + C_Left_cboE);
 					withBlock.Top = ModMT0202_Main.gudt項目Data[intKey].mintPosY;
 				}
-				// A data source is bound only for slots 1 to 3, which subSetSource sets up.
 				subSetSource(intKey, 3);
 			}
 
@@ -748,7 +759,7 @@ namespace MT0202
 				case 23:
 					{
 						//移動先店舗
-						return null;
+						return ModMT0202_Main.gdtbTenpo;
 					}
 				case 24:
 					{
@@ -899,6 +910,207 @@ namespace MT0202
 			cntlbl[58] = this.lbl28ダミーNmTo;
 			cntlbl[59] = this.lbl29ダミー1NmTo;
 			cntlbl[60] = this.lbl30ダミー2NmTo;
+		}
+
+		/// <summary>
+		/// Text boxes 1 to 30 are the "from" codes for item keys 1 to 30. Text boxes 31 to 60 are
+		/// the matching "to" codes, in the same order.
+		/// </summary>
+		private void subtxt_Init()
+		{
+			cntTextBox[1] = this.txt1日付From;
+			cntTextBox[2] = this.txt2時間From;
+			cntTextBox[3] = this.txt3店舗From;
+			cntTextBox[4] = this.txt4大分類From;
+			cntTextBox[5] = this.txt5分類From;
+			cntTextBox[6] = this.txt6部門From;
+			cntTextBox[7] = this.txt7仕入From;
+			cntTextBox[8] = this.txt8メーカーFrom;
+			cntTextBox[9] = this.txt9クラスFrom;
+			cntTextBox[10] = this.txt10商品From;
+			cntTextBox[11] = this.txt11担当From;
+			cntTextBox[12] = this.txt12顧客From;
+			cntTextBox[13] = this.txt13客層From;
+			cntTextBox[14] = this.txt14酒級From;
+			cntTextBox[15] = this.txt15レジ番号From;
+			cntTextBox[16] = this.txt16棚番号From;
+			cntTextBox[17] = this.txt17端末番号From;
+			cntTextBox[18] = this.txt18区分From;
+			cntTextBox[19] = this.txt19振替区分From;
+			cntTextBox[20] = this.txt20伝票番号From;
+			cntTextBox[21] = this.txt21特売From;
+			cntTextBox[22] = this.txt22委託From;
+			cntTextBox[23] = this.txt23移動先店舗From;
+			cntTextBox[24] = this.txt24年月From;
+			cntTextBox[25] = this.txt25伝票日付From;
+			cntTextBox[26] = this.txt26入荷日付From;
+			cntTextBox[27] = this.txt27発注日付From;
+			cntTextBox[28] = this.txt28ダミーFrom;
+			cntTextBox[29] = this.txt29ダミー1From;
+			cntTextBox[30] = this.txt30ダミー2From;
+			cntTextBox[31] = this.txt1日付To;
+			cntTextBox[32] = this.txt2時間To;
+			cntTextBox[33] = this.txt3店舗To;
+			cntTextBox[34] = this.txt4大分類To;
+			cntTextBox[35] = this.txt5分類To;
+			cntTextBox[36] = this.txt6部門To;
+			cntTextBox[37] = this.txt7仕入To;
+			cntTextBox[38] = this.txt8メーカーTo;
+			cntTextBox[39] = this.txt9クラスTo;
+			cntTextBox[40] = this.txt10商品To;
+			cntTextBox[41] = this.txt11担当To;
+			cntTextBox[42] = this.txt12顧客To;
+			cntTextBox[43] = this.txt13客層To;
+			cntTextBox[44] = this.txt14酒級To;
+			cntTextBox[45] = this.txt15レジ番号To;
+			cntTextBox[46] = this.txt16棚番号To;
+			cntTextBox[47] = this.txt17端末番号To;
+			cntTextBox[48] = this.txt18区分To;
+			cntTextBox[49] = this.txt19振替区分To;
+			cntTextBox[50] = this.txt20伝票番号To;
+			cntTextBox[51] = this.txt21特売To;
+			cntTextBox[52] = this.txt22委託To;
+			cntTextBox[53] = this.txt23移動先店舗To;
+			cntTextBox[54] = this.txt24年月To;
+			cntTextBox[55] = this.txt25伝票日付To;
+			cntTextBox[56] = this.txt26入荷日付To;
+			cntTextBox[57] = this.txt27発注日付To;
+			cntTextBox[58] = this.txt28ダミーTo;
+			cntTextBox[59] = this.txt29ダミー1To;
+			cntTextBox[60] = this.txt30ダミー2To;
+		}
+
+		/// <summary>
+		/// Builds a code and name master table keyed on CD, the same way subGetRegmfNM builds the
+		/// register table, and fills it from the master strTable for the company.
+		/// </summary>
+		private void subGetMasterNM(ref DataTable dtbMaster, string strTable)
+		{
+			DataColumn[] colKey;
+
+			colKey = new DataColumn[1];
+			colKey[0] = dtbMaster.Columns.Add("CD", typeof(int));
+			dtbMaster.PrimaryKey = colKey;
+
+			dtbMaster.Columns.Add("NM", typeof(string));
+			{
+				var withBlock = new clsMASTER.mclsMASTER(ModMT0202_Main.gobjCommDB, strTable);
+				withBlock.mintKaisya = ModMT0202_Main.gintIni会社;
+				withBlock.fncSQL_DataTable_Index_Get(ref dtbMaster);
+			}
+		}
+
+		//画面の読込
+		private void mFrm_Load(object sender, EventArgs e)
+		{
+			using (var objReader = new System.IO.StreamReader(Application.StartupPath + mstr画面定義_File, Shift_JIS))
+			{
+				mXml画面定義 = (XmlData)serializer.Deserialize(objReader);
+			}
+			this.Text = mXml画面定義.Xmlタイトル;
+			sublbl_Init();
+			subtxt_Init();
+			subcbo_Init();
+
+			subGetMasterNM(ref ModMT0202_Main.gdtbTenpo, "TENPO");
+			subGetMasterNM(ref ModMT0202_Main.gdtbDbnri, "DBNRI");
+			subGetMasterNM(ref ModMT0202_Main.gdtbBunri, "BUNRI");
+			subGetMasterNM(ref ModMT0202_Main.gdtbBumon, "BUMON");
+			subGetMasterNM(ref ModMT0202_Main.gdtbSiire, "SIIRE");
+			subGetMasterNM(ref ModMT0202_Main.gdtbMaker, "MAKER");
+			subGetMasterNM(ref ModMT0202_Main.gdtbClass, "CLASS");
+			subGetMasterNM(ref ModMT0202_Main.gdtbTanto, "TANTO");
+			subGetRegmfNM();
+			subGetSnameNM();
+
+			// Items whose caption is not empty take one row each from the top, in key order:
+			// caption, From code and name, To code and name. The list buttons go beside them in
+			// subコンボボタン. The controls of the other items are hidden.
+			Label[] lblNote = {
+				null, lbl1日付Note, lbl2時間Note, lbl3店舗Note, lbl4大分類Note, lbl5分類Note,
+				lbl6部門Note, lbl7仕入Note, lbl8メーカーNote, lbl9クラスNote, lbl10商品Note, lbl11担当Note,
+				lbl12顧客Note, lbl13客層Note, lbl14酒級Note, lbl15レジ番号Note, lbl16棚番号Note, lbl17端末番号Note,
+				lbl18区分Note, lbl19振替区分Note, lbl20伝票番号Note, lbl21特売, lbl22委託, lbl23移動先店舗,
+				lbl24年月, lbl25伝票日付, lbl26入荷日付, lbl27発注日付, lbl28ダミー, lbl29ダミー1,
+				lbl30ダミー2
+			};
+			string[] strNote = {
+				null, mXml画面定義.Xml日付, mXml画面定義.Xml時間, mXml画面定義.Xml店舗, mXml画面定義.Xml大分類,
+				mXml画面定義.Xml分類, mXml画面定義.Xml部門, mXml画面定義.Xml仕入, mXml画面定義.Xmlメーカー, mXml画面定義.Xmlクラス,
+				mXml画面定義.Xml商品, mXml画面定義.Xml担当, mXml画面定義.Xml顧客, mXml画面定義.Xml客層, mXml画面定義.Xml酒級,
+				mXml画面定義.Xmlレジ番号, mXml画面定義.Xml棚番号, mXml画面定義.Xml端末番号, mXml画面定義.Xml区分, mXml画面定義.Xml振替区分,
+				mXml画面定義.Xml伝票番号, mXml画面定義.Xml特売, mXml画面定義.Xml委託, mXml画面定義.Xml移動先店舗, mXml画面定義.Xml年月,
+				mXml画面定義.Xml伝票日付, mXml画面定義.Xml入荷日付, mXml画面定義.Xml発注日付, mXml画面定義.Xmlダミー, mXml画面定義.Xmlダミー1,
+				mXml画面定義.Xmlダミー2
+			};
+			int intPosX = 12;
+			int intPosY = 12;
+			for (int intKey = 1; intKey <= C_ダミー2; intKey++)
+			{
+				bool blnShow = !string.IsNullOrEmpty(strNote[intKey]);
+				ModMT0202_Main.gudt項目Data[intKey].mintKey = intKey;
+				ModMT0202_Main.gudt項目Data[intKey].mintFlag = blnShow ? 1 : 0;
+				lblNote[intKey].Visible = blnShow;
+				cntTextBox[intKey].Visible = blnShow;
+				cntlbl[intKey].Visible = blnShow;
+				cntTextBox[intKey + C_ダミー2].Visible = blnShow;
+				cntlbl[intKey + C_ダミー2].Visible = blnShow;
+				if (blnShow)
+				{
+					ModMT0202_Main.gudt項目Data[intKey].mintPosX = intPosX;
+					ModMT0202_Main.gudt項目Data[intKey].mintPosY = intPosY;
+					lblNote[intKey].Text = strNote[intKey];
+					lblNote[intKey].Location = new Point(intPosX, intPosY);
+					cntTextBox[intKey].Location = new Point(intPosX + 105, intPosY);
+					cntlbl[intKey].Location = new Point(intPosX + 210, intPosY);
+					cntTextBox[intKey + C_ダミー2].Location = new Point(intPosX + C_Left_cboS + 25, intPosY);
+					cntlbl[intKey + C_ダミー2].Location = new Point(intPosX + C_Left_cboS + 130, intPosY);
+					intPosY += 28;
+				}
+			}
+			subコンボボタン(fnc検索項目数());
+		}
+
+		//カレンダー
+		private void subCalender_show(int intMode, int intcboNo, int intIndex)
+		{
+			using (var frmCalender = new Form())
+			{
+				var objCalender = new MonthCalendar();
+				objCalender.MaxSelectionCount = 1;
+				objCalender.DateSelected += (object sender, DateRangeEventArgs e) => frmCalender.DialogResult = DialogResult.OK;
+				frmCalender.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+				frmCalender.StartPosition = FormStartPosition.CenterParent;
+				frmCalender.ClientSize = objCalender.Size;
+				frmCalender.Controls.Add(objCalender);
+				if (frmCalender.ShowDialog(this) == DialogResult.OK)
+				{
+					// subDropDown has pointed mintTextNo at the From or the To box.
+					cntTextBox[mintTextNo].Text = objCalender.SelectionStart.ToString(intIndex == C_年月 ? "yyyy/MM" : "yyyy/MM/dd");
+				}
+			}
+		}
+
+		private void Frm_Shown(object sender, EventArgs e)
+		{
+			cntTextBox[ModMT0202_Main.gudtKey項目[1]].Focus();
+		}
+
+		private void Frm_KeyDown(object sender, KeyEventArgs e)
+		{
+			//F12 終了
+			if (e.KeyCode == Keys.F12)
+			{
+				this.Close();
+			}
+		}
+
+		private void txt21特売From_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				txt21特売To.Focus();
+			}
 		}
 	}
 }

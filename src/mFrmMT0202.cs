@@ -2,19 +2,73 @@ using System.Diagnostics;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ActiveReports;
-using clsDBNRI;
 using cntFkeyPanel;
-using cntHaedPanel;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using CS;
 
 namespace MT0202
 {
     [DesignerGenerated()]
     public partial class mFrmMT0202 : System.Windows.Forms.Form
     {
+        // 項目キー
+        private const int C_商品 = 10;
+        private const int C_担当 = 11;
+        private const int C_顧客 = 12;
+        private const int C_酒級 = 14;
+        private const int C_レジ番号 = 15;
+        private const int C_区分 = 18;
+        private const int C_振替区分 = 19;
+        private const int C_伝票番号 = 20;
+        private const int C_特売 = 21;
+        private const int C_委託 = 22;
+        private const int C_移動先店舗 = 23;
+        private const int C_年月 = 24;
+        private const int C_伝票日付 = 25;
+        private const int C_入荷日付 = 26;
+        private const int C_発注日付 = 27;
+        private const int C_ダミー1 = 29;
+        private const int C_ダミー2 = 30;
+        // To ラベルの番号
+        private const int C_発注FL_T = 32;
+        private const int C_発注_T = 33;
+        private const int C_売上_T = 34;
+        private const int C_仕入_T = 36;
+        private const int C_移動_T = 38;
+        private const int C_棚卸_T = 39;
+        // 項目の X から From / To のコンボボタンまで
+        private const int C_Left_cboS = 375;
+        private const int C_Left_cboE = 670;
+
+        private bool[] mbln有効;
+        private int mintMax_項目;
+        private string mstr画面定義_File;
+        private System.Text.Encoding Shift_JIS;
+        private XmlData mXml画面定義;
+        private System.Xml.Serialization.XmlSerializer serializer;
+        internal NnsTextBox.NnsTextBox[] cntTextBox;
+        private bool[] Fkey;
+        private System.Windows.Forms.Control mconCONTROL;
+        private decimal mdecRec_Cnt;
+        private decimal mdecRec_Cnt_M;
+        private decimal mdecRec_Cnt_T;
+        private int mintHomeFlag;
+        private System.Windows.Forms.ComboBox[] udt_cboS;
+        private System.Windows.Forms.ComboBox[] udt_cboE;
+        internal System.Windows.Forms.Label[] cntlbl;
+        private int intNothing;
+        private int intTable;
+        private int intCalender;
+        private int intMode_S;
+        private int intMode_E;
+        private bool mblnERR_On;
+        private bool mblnChk_Cancel;
+        private string mstrCd;
+        private string mstrNm;
+        private int mintcboNo;
+        private int mintTextNo;
+        private int intSaveLeft;
+        private int intSaveSize;
 
 
         /// <summary>
