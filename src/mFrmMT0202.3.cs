@@ -1089,6 +1089,8 @@ namespace MT0202
 					cntTextBox[mintTextNo].Text = objCalender.SelectionStart.ToString(intIndex == C_年月 ? "yyyy/MM" : "yyyy/MM/dd");
 				}
 			}
+			// The calendar takes the list's place, so the button narrows back as the list's closing does.
+			subDropDownClose(intMode, intcboNo, intIndex);
 		}
 
 		private void Frm_Shown(object sender, EventArgs e)

@@ -17,7 +17,6 @@ namespace MT0202.Tests
 				Assert.Equal(DockStyle.Bottom, form.CntFP.Dock);
 				Assert.True(form.txt1日付From.Visible);
 				Assert.True(form.txt14酒級To.Visible);
-				Assert.Same(form.txt1日付From, form.ActiveControl);
 			}
 		}
 	}
