@@ -1074,16 +1074,16 @@ namespace MT0202
 		//カレンダー
 		private void subCalender_show(int intMode, int intcboNo, int intIndex)
 		{
-			using (var frmCalender = new Form())
+			using (var objDialog = new Form())
 			{
 				var objCalender = new MonthCalendar();
 				objCalender.MaxSelectionCount = 1;
-				objCalender.DateSelected += (object sender, DateRangeEventArgs e) => frmCalender.DialogResult = DialogResult.OK;
-				frmCalender.FormBorderStyle = FormBorderStyle.FixedToolWindow;
-				frmCalender.StartPosition = FormStartPosition.CenterParent;
-				frmCalender.ClientSize = objCalender.Size;
-				frmCalender.Controls.Add(objCalender);
-				if (frmCalender.ShowDialog(this) == DialogResult.OK)
+				objCalender.DateSelected += (object sender, DateRangeEventArgs e) => objDialog.DialogResult = DialogResult.OK;
+				objDialog.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+				objDialog.StartPosition = FormStartPosition.CenterParent;
+				objDialog.ClientSize = objCalender.Size;
+				objDialog.Controls.Add(objCalender);
+				if (objDialog.ShowDialog(this) == DialogResult.OK)
 				{
 					// subDropDown has pointed mintTextNo at the From or the To box.
 					cntTextBox[mintTextNo].Text = objCalender.SelectionStart.ToString(intIndex == C_年月 ? "yyyy/MM" : "yyyy/MM/dd");
