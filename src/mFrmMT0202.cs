@@ -46,7 +46,7 @@ namespace MT0202
         private System.Text.Encoding Shift_JIS;
         private XmlData mXml画面定義;
         private System.Xml.Serialization.XmlSerializer serializer;
-        internal NnsTextBox.NnsTextBox[] cntTextBox;
+        private NnsTextBox.NnsTextBox[] cntTextBox;
         private bool[] Fkey;
         private System.Windows.Forms.Control mconCONTROL;
         private decimal mdecRec_Cnt;
@@ -55,7 +55,7 @@ namespace MT0202
         private int mintHomeFlag;
         private System.Windows.Forms.ComboBox[] udt_cboS;
         private System.Windows.Forms.ComboBox[] udt_cboE;
-        internal System.Windows.Forms.Label[] cntlbl;
+        private System.Windows.Forms.Label[] cntlbl;
         private int intNothing;
         private int intTable;
         private int intCalender;
