@@ -135,9 +135,9 @@ namespace MT0202 {
                 }
             // Unlike the other ranges, supplier codes are compared as integers. For example,
             // "000123" becomes 123 and "99" becomes 99, so 123 > 99 is flagged even though the
-            // text "000123" sorts before "99". Both fields go through ToInteger, which throws
-            // InvalidCastException on text that is not numeric.
-            if ((Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt7仕入From.Text) > Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(txt7仕入To.Text))) {
+            // text "000123" sorts before "99". Both fields go through Val, which never throws:
+            // an empty field or one that does not start with digits counts as 0.
+            if ((Microsoft.VisualBasic.Conversion.Val(txt7仕入From.Text) > Microsoft.VisualBasic.Conversion.Val(txt7仕入To.Text))) {
                 clsCommDB.mclsCommDB objCommDB = ModMT0202_Main.gobjCommDB;
                 if (objCommDB.FncGET_MSG(16, 16)) {
                     CntFP.mcntFPstrMsg = objCommDB.mstrMsg_1;

@@ -23,12 +23,16 @@ namespace MT0202.Tests
 		}
 
 		[Fact]
-		public void AnEmptyFieldKeepsFocus()
+		public void AnEmptyFieldKeepsFocusAndAnEmptySupplierToIsOutOfRange()
 		{
-			using (var form = Screen.Open())
+			using (var form = Screen.Open(Message))
 			{
 				Screen.Leave(form, form.txt7仕入From, "");
 				Assert.True(form.txt7仕入From.Focused);
+				form.txt7仕入From.Text = "123";
+				Screen.Leave(form, form.txt7仕入To, "");
+				Assert.True(form.txt7仕入To.Focused);
+				Assert.Equal("範囲エラー", form.CntFP.lblMsg.Text);
 			}
 		}
 
