@@ -326,10 +326,9 @@ namespace MT0202 {
                     long lngSyohnCode;
                     object rstrVALData;
                     // The store part of the product key comes from the store From field, trimmed
-                    // to its first 5 characters. ToInteger throws InvalidCastException if that
-                    // field is not numeric, so product lookup depends on a numeric store code
-                    // being entered first.
-                    intTenpoCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Mid(this.txt3店舗From.Text, 1, 5));
+                    // to its first 5 characters. Val counts an empty store, or one that does not
+                    // start with digits, as 0, so no product is found for it.
+                    intTenpoCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(this.txt3店舗From.Text, 1, 5)));
                     rstrVALData = Microsoft.VisualBasic.Strings.Mid(this.txt10商品From.Text, 1, 13);
                     // Uses long because a 13-digit code such as 9999999999999 exceeds the int
                     // maximum of 2,147,483,647.
@@ -376,7 +375,7 @@ namespace MT0202 {
                     object rstrVALData;
                     // The To product is looked up with the store To field, so From and To products
                     // can resolve against different stores.
-                    intTenpoCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Strings.Mid(this.txt3店舗To.Text, 1, 5));
+                    intTenpoCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(Microsoft.VisualBasic.Conversion.Val(Microsoft.VisualBasic.Strings.Mid(this.txt3店舗To.Text, 1, 5)));
                     rstrVALData = Microsoft.VisualBasic.Strings.Mid(this.txt10商品To.Text, 1, 13);
                     lngSyohnCode = Microsoft.VisualBasic.CompilerServices.Conversions.ToLong(rstrVALData);
                     ModMT0202_Main.gobjSyohn.mudtSYOHN = new clsSYOHN.mclsSYOHN.Data[1];

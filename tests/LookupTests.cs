@@ -37,13 +37,17 @@ namespace MT0202.Tests
 		}
 
 		[Fact]
-		public void TheProductsNameIsLookedUpByStoreAndCode()
+		public void TheProductsNameIsLookedUpByStoreAndCodeAndAnEmptyStoreStillChecksTheRange()
 		{
-			using (var form = Screen.Open("INSERT INTO SYOHN VALUES (2, 1, 4901234567890, 'りんご'), (2, 3, 4901234567890, 'みかん')"))
+			using (var form = Screen.Open(Message, "INSERT INTO SYOHN VALUES (2, 1, 4901234567890, 'りんご'), (2, 3, 4901234567890, 'みかん')"))
 			{
 				form.txt3店舗From.Text = "3";
 				Screen.Leave(form, form.txt10商品From, "4901234567890");
 				Assert.Equal("みかん", form.lbl10商品NmFrom.Text);
+				// Store To is left empty.
+				Screen.Leave(form, form.txt10商品To, "1");
+				Assert.Equal("", form.lbl10商品NmTo.Text);
+				Assert.Equal("範囲エラー", form.CntFP.lblMsg.Text);
 			}
 		}
 
