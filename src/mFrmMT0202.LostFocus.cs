@@ -36,7 +36,7 @@ namespace MT0202 {
                         lbl6部門NmTo.Text = "";
                         // 9999 is the upper sentinel for a 4-digit code. The label is cleared
                         // either way, so an unmatched code simply shows no name.
-                        if (txt6部門To.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(9999)) {
+                        if (txt6部門To.Text == "9999") {
                             lbl6部門NmTo.Text = "";
                         }
                     }
@@ -93,7 +93,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbSiire.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl7仕入NmFrom.Text = "";
-                        if (txt7仕入From.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)) {
+                        if (txt7仕入From.Text == "0") {
                             lbl7仕入NmFrom.Text = "";
                         }
                     }
@@ -125,7 +125,7 @@ namespace MT0202 {
                     if ((drwDat == null)) {
                         lbl7仕入NmTo.Text = "";
                         // 999999 is the upper sentinel for a 6-digit supplier code.
-                        if (txt7仕入To.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(999999)) {
+                        if (txt7仕入To.Text == "999999") {
                             lbl7仕入NmTo.Text = "";
                         }
                     }
@@ -175,7 +175,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbMaker.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl8メーカーNmFrom.Text = "";
-                        if (txt8メーカーFrom.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)) {
+                        if (txt8メーカーFrom.Text == "0") {
                             lbl8メーカーNmFrom.Text = "";
                         }
                     }
@@ -206,7 +206,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbMaker.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl8メーカーNmTo.Text = "";
-                        if (txt8メーカーTo.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(999999999)) {
+                        if (txt8メーカーTo.Text == "999999999") {
                             lbl8メーカーNmTo.Text = "";
                         }
                     }
@@ -252,7 +252,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbClass.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl9クラスNmFrom.Text = "";
-                        if (txt9クラスFrom.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)) {
+                        if (txt9クラスFrom.Text == "0") {
                             lbl9クラスNmFrom.Text = "";
                         }
                     }
@@ -283,7 +283,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbClass.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl9クラスNmTo.Text = "";
-                        if (txt9クラスTo.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(9999)) {
+                        if (txt9クラスTo.Text == "9999") {
                             lbl9クラスNmTo.Text = "";
                         }
                     }
@@ -321,7 +321,7 @@ namespace MT0202 {
                     mblnERR_On = true;
                 }
                 else {
-                    bool Flag_Renamed;
+                    bool blnFound;
                     int intTenpoCode;
                     long lngSyohnCode;
                     object rstrVALData;
@@ -341,13 +341,13 @@ namespace MT0202 {
                     ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mintTENPO = intTenpoCode;
                     ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mlngCD = lngSyohnCode;
                     // True means a product was found, and its name is copied from element 0.
-                    Flag_Renamed = ModMT0202_Main.gobjSyohn.fnc商品_get();
-                    if (Flag_Renamed) {
+                    blnFound = ModMT0202_Main.gobjSyohn.fnc商品_get();
+                    if (blnFound) {
                         lbl10商品NmFrom.Text = ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mstrNM;
                     }
                     else {
                         lbl10商品NmFrom.Text = "";
-                        if (txt10商品From.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)) {
+                        if (txt10商品From.Text == "0") {
                             lbl10商品NmFrom.Text = "";
                         }
                     }
@@ -369,7 +369,7 @@ namespace MT0202 {
                     mblnERR_On = true;
                 }
                 else {
-                    bool Flag_Renamed;
+                    bool blnFound;
                     int intTenpoCode;
                     long lngSyohnCode;
                     object rstrVALData;
@@ -382,15 +382,15 @@ namespace MT0202 {
                     ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mintKAISYA = ModMT0202_Main.gintIni会社;
                     ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mintTENPO = intTenpoCode;
                     ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mlngCD = lngSyohnCode;
-                    Flag_Renamed = ModMT0202_Main.gobjSyohn.fnc商品_get();
-                    if (Flag_Renamed) {
+                    blnFound = ModMT0202_Main.gobjSyohn.fnc商品_get();
+                    if (blnFound) {
                         lbl10商品NmTo.Text = ModMT0202_Main.gobjSyohn.mudtSYOHN[0].mstrNM;
                     }
                     else {
                         lbl10商品NmTo.Text = "";
                         // 9999999999999 is the 13-digit upper sentinel. An unmatched code clears
                         // the label either way.
-                        if (txt10商品To.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(9999999999999)) {
+                        if (txt10商品To.Text == "9999999999999") {
                             lbl10商品NmTo.Text = "";
                         }
                     }
@@ -434,7 +434,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbTanto.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl11担当NmFrom.Text = "";
-                        if (txt11担当From.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)) {
+                        if (txt11担当From.Text == "0") {
                             lbl11担当NmFrom.Text = "";
                         }
                     }
@@ -465,7 +465,7 @@ namespace MT0202 {
                     drwDat = ModMT0202_Main.gdtbTanto.Rows.Find(new object[] {Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(rstrVALData)});
                     if ((drwDat == null)) {
                         lbl11担当NmTo.Text = "";
-                        if (txt11担当To.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(99999)) {
+                        if (txt11担当To.Text == "99999") {
                             lbl11担当NmTo.Text = "";
                         }
                     }
@@ -503,7 +503,7 @@ namespace MT0202 {
                     mblnERR_On = true;
                 }
                 else {
-                    bool Flag_Renamed;
+                    bool blnFound;
                     long lngCustomerCode;
                     object rstrVALData;
                     rstrVALData = Microsoft.VisualBasic.Strings.Mid(this.txt12顧客From.Text, 1, 13);
@@ -513,13 +513,13 @@ namespace MT0202 {
                     ModMT0202_Main.gobjKmf.mudtKMF = new clsKMF.mclsKMF.Data[1];
                     ModMT0202_Main.gobjKmf.mudtKMF[0].mintKAISYA = ModMT0202_Main.gintIni会社;
                     ModMT0202_Main.gobjKmf.mudtKMF[0].mlngCCD = lngCustomerCode;
-                    Flag_Renamed = ModMT0202_Main.gobjKmf.fnc顧客_get();
-                    if (Flag_Renamed) {
+                    blnFound = ModMT0202_Main.gobjKmf.fnc顧客_get();
+                    if (blnFound) {
                         lbl12顧客NmFrom.Text = ModMT0202_Main.gobjKmf.mudtKMF[0].mstrNM;
                     }
                     else {
                         lbl12顧客NmFrom.Text = "";
-                        if (txt12顧客From.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(0)) {
+                        if (txt12顧客From.Text == "0") {
                             lbl12顧客NmFrom.Text = "";
                         }
                     }
@@ -541,7 +541,7 @@ namespace MT0202 {
                     mblnERR_On = true;
                 }
                 else {
-                    bool Flag_Renamed;
+                    bool blnFound;
                     long lngCustomerCode;
                     object rstrVALData;
                     rstrVALData = Microsoft.VisualBasic.Strings.Mid(this.txt12顧客To.Text, 1, 13);
@@ -549,13 +549,13 @@ namespace MT0202 {
                     ModMT0202_Main.gobjKmf.mudtKMF = new clsKMF.mclsKMF.Data[1];
                     ModMT0202_Main.gobjKmf.mudtKMF[0].mintKAISYA = ModMT0202_Main.gintIni会社;
                     ModMT0202_Main.gobjKmf.mudtKMF[0].mlngCCD = lngCustomerCode;
-                    Flag_Renamed = ModMT0202_Main.gobjKmf.fnc顧客_get();
-                    if (Flag_Renamed) {
+                    blnFound = ModMT0202_Main.gobjKmf.fnc顧客_get();
+                    if (blnFound) {
                         lbl12顧客NmTo.Text = ModMT0202_Main.gobjKmf.mudtKMF[0].mstrNM;
                     }
                     else {
                         lbl12顧客NmTo.Text = "";
-                        if (txt12顧客To.Text == Microsoft.VisualBasic.CompilerServices.Conversions.ToString(9999999999999)) {
+                        if (txt12顧客To.Text == "9999999999999") {
                             lbl12顧客NmTo.Text = "";
                         }
                     }
