@@ -104,7 +104,7 @@ namespace MT0202
 		//コンボボックスポップアップ時の処理
 		private void cboS_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// Each combo's Tag holds its slot number (1 to C_商品), which is the index into udt_cboS
+			// Each combo's Tag holds its slot number (1 to 10), which is the index into udt_cboS
 			// or udt_cboE and into gudtKey項目.
 			var intcboNo = Conversions.ToInteger(((ComboBox)sender).Tag);
 			this.mintcboNo = intcboNo;
@@ -184,7 +184,7 @@ namespace MT0202
 					// For example, with the combo at left 300 and width 120, and the text box at
 					// left 200, it becomes left 200 and width 220.
 					withBlock.SetBounds(cntTextBox[intIndex].Left, withBlock.Top, checked(checked(intSaveLeft - cntTextBox[intIndex].Left) + withBlock.Size.Width), withBlock.Height);
-					withBlock.MaxDropDownItems = C_商品;
+					withBlock.MaxDropDownItems = 10;
 				}
 			
 				// Calendar items still widen the combo first, then return once the calendar is
@@ -205,7 +205,7 @@ namespace MT0202
 					intSaveLeft = withBlock.Left;
 					intSaveSize = withBlock.Width;
 					withBlock.SetBounds(cntTextBox[checked(intIndex + C_ダミー2)].Left, withBlock.Top, checked(checked(intSaveLeft - cntTextBox[(intIndex + C_ダミー2)].Left) + withBlock.Size.Width), withBlock.Height);
-					withBlock.MaxDropDownItems = C_商品;
+					withBlock.MaxDropDownItems = 10;
 				}
 				if (fncGetTable(intIndex, gdtbTable: ref ModMT0202_Main.gdtbTale) == this.intCalender)
 				{
@@ -379,7 +379,7 @@ namespace MT0202
 		{
 			//コンボボックスの幅
 			int intKey = default;
-			int intWidth = C_区分;
+			int intWidth = 18;
 
 			if (intFlag_Count > 9)
 			{
@@ -814,9 +814,7 @@ namespace MT0202
 			udt_cboS[7] = cboS7;
 			udt_cboS[8] = cboS8;
 			udt_cboS[9] = cboS9;
-			// Slot 10 is addressed as C_商品, and the loop below runs up to C_商品, so all ten pairs
-			// get their handlers.
-			udt_cboS[C_商品] = cboS10;
+			udt_cboS[10] = cboS10;
 			udt_cboE[1] = cboE1;
 			udt_cboE[2] = cboE2;
 			udt_cboE[3] = cboE3;
@@ -826,7 +824,7 @@ namespace MT0202
 			udt_cboE[7] = cboE7;
 			udt_cboE[8] = cboE8;
 			udt_cboE[9] = cboE9;
-			udt_cboE[C_商品] = cboE10;
+			udt_cboE[10] = cboE10;
 
 			int intCount = 1;
 			do
@@ -841,7 +839,7 @@ namespace MT0202
 				udt_cboE[intCount].DropDown += new EventHandler(cboE_DropDown);
 				udt_cboE[intCount].DropDownClosed += new EventHandler(cboE_DropDownClose);
 				intCount = checked(intCount + 1);
-			} while (intCount <= C_商品);
+			} while (intCount <= 10);
 		}
 
 		/// <summary>
@@ -881,14 +879,14 @@ namespace MT0202
 			cntlbl[C_ダミー1] = this.lbl29ダミー1NmFrom;
 			cntlbl[C_ダミー2] = this.lbl30ダミー2NmFrom;
 			cntlbl[31] = this.lbl1日付NmTo;
-			cntlbl[C_発注FL_T] = this.lbl2時間NmTo;
-			cntlbl[C_発注_T] = this.lbl3店舗NmTo;
-			cntlbl[C_売上_T] = this.lbl4大分類NmTo;
+			cntlbl[C_時間_T] = this.lbl2時間NmTo;
+			cntlbl[C_店舗_T] = this.lbl3店舗NmTo;
+			cntlbl[C_大分類_T] = this.lbl4大分類NmTo;
 			cntlbl[35] = this.lbl5分類NmTo;
-			cntlbl[C_仕入_T] = this.lbl6部門NmTo;
+			cntlbl[C_部門_T] = this.lbl6部門NmTo;
 			cntlbl[37] = this.lbl7仕入NmTo;
-			cntlbl[C_移動_T] = this.lbl8メーカーNmTo;
-			cntlbl[C_棚卸_T] = this.lbl9クラスNmTo;
+			cntlbl[C_メーカー_T] = this.lbl8メーカーNmTo;
+			cntlbl[C_クラス_T] = this.lbl9クラスNmTo;
 			cntlbl[40] = this.lbl10商品NmTo;
 			cntlbl[41] = this.lbl11担当NmTo;
 			cntlbl[42] = this.lbl12顧客NmTo;

@@ -30,12 +30,12 @@ namespace MT0202
         private const int C_ダミー1 = 29;
         private const int C_ダミー2 = 30;
         // To ラベルの番号
-        private const int C_発注FL_T = 32;
-        private const int C_発注_T = 33;
-        private const int C_売上_T = 34;
-        private const int C_仕入_T = 36;
-        private const int C_移動_T = 38;
-        private const int C_棚卸_T = 39;
+        private const int C_時間_T = 32;
+        private const int C_店舗_T = 33;
+        private const int C_大分類_T = 34;
+        private const int C_部門_T = 36;
+        private const int C_メーカー_T = 38;
+        private const int C_クラス_T = 39;
         // 項目の X から From / To のコンボボタンまで
         private const int C_Left_cboS = 375;
         private const int C_Left_cboE = 670;
