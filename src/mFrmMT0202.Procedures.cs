@@ -64,7 +64,6 @@ namespace MT0202
 			// plus a name column. The columns are added to the shared table, so this must run only
 			// once per table.
 			DataColumn[] colKey;
-			var strSql = "";
 
 			colKey = new DataColumn[2];
 			colKey[0] = ModMT0202_Main.gdtbRegmf.Columns.Add("TENPO", typeof(int));
@@ -84,7 +83,6 @@ namespace MT0202
 		private void subGetSnameNM()
 		{
 			DataColumn[] colKey;
-			var strSql = "";
 
 			colKey = new DataColumn[2];
 			// Same layout as the register table, but keyed on main and sub codes, with SUB held as
