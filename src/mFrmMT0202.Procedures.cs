@@ -108,8 +108,7 @@ namespace MT0202
 			this.mintcboNo = intcboNo;
 			// gudtKey項目 maps a combo slot to the search item key (1 to 30). That key selects the
 			// text box, the label and the master table.
-			var intIndex = ModMT0202_Main.gudtKey項目[intcboNo];
-			mintTextNo = intIndex;
+			mintTextNo = ModMT0202_Main.gudtKey項目[intcboNo];
 			subSelectedIndexChanged(intMode_S, intcboNo, ModMT0202_Main.gudtKey項目[intcboNo]);
 		}
 
@@ -117,8 +116,7 @@ namespace MT0202
 		{
 			int intcboNo = Conversions.ToInteger(((ComboBox)sender).Tag);
 			this.mintcboNo = intcboNo;
-			var intIndex = ModMT0202_Main.gudtKey項目[intcboNo];
-			mintTextNo = intIndex;
+			mintTextNo = ModMT0202_Main.gudtKey項目[intcboNo];
 			subSelectedIndexChanged(this.intMode_E, intcboNo, ModMT0202_Main.gudtKey項目[intcboNo]);
 		}
 
